@@ -3,7 +3,6 @@
  * texture size and format, plus an integer blend mode, with no logic of its own.
  */
 using UnityEngine;
-using UnityEngine.Rendering;
 namespace TheVisualEngine {
   [System.Serializable]
   public class TVEElementRendererSettings {
@@ -37,5 +36,8 @@ namespace TheVisualEngine {
   }
   public enum TVETextureFormat {
     LDR8 = 0, HDR16 = 10, HDR32 = 20,
+  }
+  public enum TVETextureSize {
+    _32 = 32, _64 = 64, _128 = 128, _256 = 256, _512 = 512, _1024 = 1024, _2048 = 2048, _4096 = 4096,
   }
 }
