@@ -20,7 +20,7 @@ namespace TheVisualEngine.Example
     public class TVESettingsFile
     {
         public TVEElementRendererSettings TVEElementRendererSettings = new TVEElementRendererSettings();
-        public TVEBalnketBlending TVEBalnketBlending = new TVEBalnketBlending();
+        public TVEBlanketBlending TVEBlanketBlending = new TVEBlanketBlending();
         public TVEGlobalFadeData TVEGlobalFadeData = new TVEGlobalFadeData();
         public TVEGlobalFlowData TVEGlobalFlowData = new TVEGlobalFlowData();
         public TVEProjectData TVEProjectData = new TVEProjectData();

@@ -17,9 +17,9 @@ namespace TheVisualEngine {
     public TVEElementRendererSettings() {}
   }
   [System.Serializable]
-  public class TVEBalnketBlending  {
+  public class TVEBlanketBlending  {
     public int blendMode;
-    public TVEBalnketBlending() {}
+    public TVEBlanketBlending() {}
   }
   /// <summary>
   /// Unity saves enum fields as these numbers, so renumbering them changes how stored settings

@@ -12,7 +12,7 @@ public class SettingsFileTests
         TVESettingsFile settings = TVESettingsFile.Load(@"{
             ""TVEElementRendererSettings"": { ""name"": ""Glow"", ""isInitialized"": true, ""rendererData"": 40,
                 ""baseTexture"": 256, ""baseFormat"": 20, ""nearTexture"": 2048, ""nearFormat"": 10 },
-            ""TVEBalnketBlending"": { ""blendMode"": 3 },
+            ""TVEBlanketBlending"": { ""blendMode"": 3 },
             ""TVETerrainRefresh"": 10 }");
         TVEElementRendererSettings renderer = settings.TVEElementRendererSettings;
         Assert.Equal((TVEElementType.Glow, TVETextureSize._256, TVETextureFormat.HDR32), (renderer.rendererData, renderer.baseTexture, renderer.baseFormat));
@@ -24,7 +24,7 @@ public class SettingsFileTests
         Assert.Equal(256, (int)saved["TVEElementRendererSettings"]["baseTexture"]);
         Assert.Equal(20, (int)saved["TVEElementRendererSettings"]["baseFormat"]);
         Assert.Equal(2048, (int)saved["TVEElementRendererSettings"]["nearTexture"]);
-        Assert.Equal(3, (int)saved["TVEBalnketBlending"]["blendMode"]);
+        Assert.Equal(3, (int)saved["TVEBlanketBlending"]["blendMode"]);
         Assert.Equal(10, (int)saved["TVETerrainRefresh"]);
     }
 
