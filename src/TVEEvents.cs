@@ -43,10 +43,10 @@ namespace TheVisualEngine
 			IntPtr exc = default(IntPtr);
 			// This one-slot array is the argument list the runtime invoke expects, with one entry
 			// per parameter, so here it holds just the delegate pointer.
-			void** ptr = stackalloc void*[(int)(UIntPtr)1];
+			void** ptr = stackalloc void*[1];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
 			// IntPtr.Zero is passed as the instance because the target method is static.
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(TVEEvents.NativeMethodInfoPtr_add_TVEOnAssetsSaved_Public_Static_add_Void_Action_0, IntPtr.Zero, (void**)ptr, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(TVEEvents.NativeMethodInfoPtr_add_TVEOnAssetsSaved_Public_Static_add_Void_Action_0, IntPtr.Zero, ptr, ref exc);
 			// This must come right after the invoke, or a native failure would pass silently and
 			// the caller would go on as if the handler had been added.
 			Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -57,11 +57,11 @@ namespace TheVisualEngine
 		public unsafe static void remove_TVEOnAssetsSaved(Il2CppSystem.Action value)
 		{
 			IntPtr exc = default(IntPtr);
-			void** ptr = stackalloc void*[(int)(UIntPtr)1];
+			void** ptr = stackalloc void*[1];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
 			// Runs the native remove accessor, which takes the given delegate out of the stored
 			// chain.
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(TVEEvents.NativeMethodInfoPtr_remove_TVEOnAssetsSaved_Public_Static_rem_Void_Action_0, IntPtr.Zero, (void**)ptr, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(TVEEvents.NativeMethodInfoPtr_remove_TVEOnAssetsSaved_Public_Static_rem_Void_Action_0, IntPtr.Zero, ptr, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -71,7 +71,7 @@ namespace TheVisualEngine
 		{
 			IntPtr exc = default(IntPtr);
 			// The method has no parameters, so null replaces the argument array.
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(TVEEvents.NativeMethodInfoPtr_InvokeAssetsSaved_Public_Static_Void_0, IntPtr.Zero, null, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(TVEEvents.NativeMethodInfoPtr_InvokeAssetsSaved_Public_Static_Void_0, IntPtr.Zero, null, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -80,11 +80,11 @@ namespace TheVisualEngine
 		public unsafe static void add_TVEOnTerrainUpdated(Il2CppSystem.Action<TVETerrain> value)
 		{
 			IntPtr exc = default(IntPtr);
-			void** ptr = stackalloc void*[(int)(UIntPtr)1];
+			void** ptr = stackalloc void*[1];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
 			// Same pattern as the assets-saved add, but the delegate takes one TVETerrain
 			// argument.
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(TVEEvents.NativeMethodInfoPtr_add_TVEOnTerrainUpdated_Public_Static_add_Void_Action_1_TVETerrain_0, IntPtr.Zero, (void**)ptr, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(TVEEvents.NativeMethodInfoPtr_add_TVEOnTerrainUpdated_Public_Static_add_Void_Action_1_TVETerrain_0, IntPtr.Zero, ptr, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -93,9 +93,9 @@ namespace TheVisualEngine
 		public unsafe static void remove_TVEOnTerrainUpdated(Il2CppSystem.Action<TVETerrain> value)
 		{
 			IntPtr exc = default(IntPtr);
-			void** ptr = stackalloc void*[(int)(UIntPtr)1];
+			void** ptr = stackalloc void*[1];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(TVEEvents.NativeMethodInfoPtr_remove_TVEOnTerrainUpdated_Public_Static_rem_Void_Action_1_TVETerrain_0, IntPtr.Zero, (void**)ptr, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(TVEEvents.NativeMethodInfoPtr_remove_TVEOnTerrainUpdated_Public_Static_rem_Void_Action_1_TVETerrain_0, IntPtr.Zero, ptr, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -104,11 +104,11 @@ namespace TheVisualEngine
 		public unsafe static void InvokeTerrainUpdated(TVETerrain terrain)
 		{
 			IntPtr exc = default(IntPtr);
-			void** ptr = stackalloc void*[(int)(UIntPtr)1];
+			void** ptr = stackalloc void*[1];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(terrain);
 			// The terrain pointer goes in the single argument slot and reaches every subscribed
 			// handler.
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(TVEEvents.NativeMethodInfoPtr_InvokeTerrainUpdated_Public_Static_Void_TVETerrain_0, IntPtr.Zero, (void**)ptr, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(TVEEvents.NativeMethodInfoPtr_InvokeTerrainUpdated_Public_Static_Void_TVETerrain_0, IntPtr.Zero, ptr, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -119,12 +119,11 @@ namespace TheVisualEngine
 				IntPtr intPtr;
 				// The runtime copies the field's object reference into intPtr, since a static
 				// field read has no instance to return it through.
-				IL2CPP.il2cpp_field_static_get_value(TVEEvents.NativeFieldInfoPtr_TVEOnAssetsSaved, (void*)(&intPtr));
-				IntPtr obj = intPtr;
+				IL2CPP.il2cpp_field_static_get_value(TVEEvents.NativeFieldInfoPtr_TVEOnAssetsSaved, &intPtr);
 				Il2CppSystem.Action result;
 				// A zero pointer means the field holds no delegate, so null is returned instead of
 				// wrapping a null native object.
-				if (obj == IntPtr.Zero)
+				if (intPtr == IntPtr.Zero)
 				{
 					result = null;
 				}
@@ -132,7 +131,7 @@ namespace TheVisualEngine
 				{
 					// Wraps the native delegate pointer in a managed Il2CppSystem.Action so the
 					// caller can inspect or invoke it.
-					result = Il2CppObjectPool.Get<Il2CppSystem.Action>(obj);
+					result = Il2CppObjectPool.Get<Il2CppSystem.Action>(intPtr);
 				}
 				return result;
 			}
@@ -151,16 +150,15 @@ namespace TheVisualEngine
 				IntPtr intPtr;
 				// Same read as TVEOnAssetsSaved, but the delegate type carries a TVETerrain
 				// parameter.
-				IL2CPP.il2cpp_field_static_get_value(TVEEvents.NativeFieldInfoPtr_TVEOnTerrainUpdated, (void*)(&intPtr));
-				IntPtr obj = intPtr;
+				IL2CPP.il2cpp_field_static_get_value(TVEEvents.NativeFieldInfoPtr_TVEOnTerrainUpdated, &intPtr);
 				Il2CppSystem.Action<TVETerrain> result;
-				if (obj == IntPtr.Zero)
+				if (intPtr == IntPtr.Zero)
 				{
 					result = null;
 				}
 				else
 				{
-					result = Il2CppObjectPool.Get<Il2CppSystem.Action<TVETerrain>>(obj);
+					result = Il2CppObjectPool.Get<Il2CppSystem.Action<TVETerrain>>(intPtr);
 				}
 				return result;
 			}
